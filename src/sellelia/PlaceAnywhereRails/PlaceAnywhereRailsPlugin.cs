@@ -8,8 +8,11 @@ using OtherLoader;
 
 namespace sellelia.PlaceAnywhereRails
 {
+    [BepInPlugin("sellelia.PlaceAnywhereRails", "PlaceAnywhereRails", "1.0.0")]
     public partial class PlaceAnywhereRailsPlugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
         /// <summary>
         /// Resolved once from this DLL's own location, so the bundle files are expected to sit
         /// beside the plugin assembly.
